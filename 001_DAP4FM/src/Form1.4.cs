@@ -790,6 +790,91 @@ namespace DAP4FM
 
 
         /// <summary>
+        /// The records of the last preset read, 6 bytes each (address, value), kept to be sent
+        /// back by timerEnvioPreset_Tick.
+        /// </summary>
+        private byte[] presetLido = new byte[0];
+
+        /// <summary>
+        /// Starts reading the processor's preset; timerPreset_Tick does it once no other packet
+        /// is waiting.
+        /// </summary>
+        private void lePreset()
+        {
+            Module1.bFlagAtualizaPreset = false;
+            timerPreset.Enabled = true;
+        }
+
+        /// <summary>
+        /// Reads the preset, shows each parameter on its control, writes the export file when
+        /// one is waiting, and returns to the main page.
+        /// </summary>
+        private unsafe void timerPreset_Tick(object sender, EventArgs e)
+        {
+            if (Module1.jz == true) return;
+            timerPreset.Enabled = false;
+            byte* pacote = stackalloc byte[4];
+            montaPacote(pacote, 0x0002);
+            if (envio.iConnect != 1 || !SendPacketFast(pacote, 4, 2000))
+            {
+                MessageBox.Show("O processador não respondeu!", "DAP 4 ", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                Menu.SelectedTab = tabInicial;
+                return;
+            }
+            presetLido = new byte[envio.tamanhoRecebido / 6 * 6];
+            System.Runtime.InteropServices.Marshal.Copy((IntPtr)envio.uValorArm, presetLido, 0, presetLido.Length);
+            for (int i = 0; i < presetLido.Length; i += 6)
+                atualizaComponenteVisual(BitConverter.ToUInt16(presetLido, i), BitConverter.ToInt32(presetLido, i + 2));
+            if (Module1.bAguardaExportarPreset == true)
+            {
+                // Header line: name and type; then a line per parameter: address and value.
+                byte[] arquivo = new byte[64 + listaPresetUsuario.Text.Length + presetLido.Length * 4];
+                transfereBytes(arquivo, listaPresetUsuario.Text);
+                transfereBytes(arquivo, Module1.bTipoPreset.ToString());
+                pulaAba(arquivo);
+                for (int i = 0; i < presetLido.Length; i += 6)
+                {
+                    transfereBytes(arquivo, "0x" + BitConverter.ToUInt16(presetLido, i).ToString("X4"));
+                    transfereBytes(arquivo, BitConverter.ToInt32(presetLido, i + 2).ToString());
+                    pulaAba(arquivo);
+                }
+                fimArquivo(arquivo);
+                Array.Resize(ref arquivo, retornaTamanho(arquivo));
+                System.IO.File.WriteAllBytes(exportPreset.FileName, arquivo);
+                Module1.bAguardaExportarPreset = false;
+            }
+            clearTabs();
+            atualizaBP();
+            Menu.SelectedTab = tabInicial;
+        }
+
+        /// <summary>
+        /// Sends block Module1.arquivosPresetEnvio of the records read, one write packet (records
+        /// and their XOR) per tick; after the last block the next page change rereads the preset.
+        /// </summary>
+        private unsafe void timerEnvioPreset_Tick(object sender, EventArgs e)
+        {
+            if (Module1.jz == true) return;
+            int registros = presetLido.Length / 6;
+            int porBloco = (registros + Module1.arquivosPresetEnvioFim - 1) / Module1.arquivosPresetEnvioFim;
+            int inicio = Module1.arquivosPresetEnvio * porBloco;
+            int tam = Math.Min(registros - inicio, porBloco) * 6;
+            if (tam > 0 && envio.iConnect == 1)
+            {
+                byte* pacote = stackalloc byte[tam + 1];
+                System.Runtime.InteropServices.Marshal.Copy(presetLido, inicio * 6, (IntPtr)pacote, tam);
+                pacote[tam] = check(pacote, (byte)tam);
+                SendPacketFast(pacote, tam + 1, 500);
+            }
+            Module1.arquivosPresetEnvio++;
+            if (Module1.arquivosPresetEnvio >= Module1.arquivosPresetEnvioFim)
+            {
+                timerEnvioPreset.Enabled = false;
+                Module1.bFlagAtualizaPreset = true;
+            }
+        }
+
+        /// <summary>
         /// Busca o primeiro pacote a ser enviado
         /// </summary>
         public void processoAtualizacaoPreset()

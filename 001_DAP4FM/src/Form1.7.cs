@@ -13,7 +13,7 @@ namespace DAP4FM
 
     public partial class Form1 : System.Windows.Forms.Form
     {
-        static readonly ResourceManager rm = new ResourceManager("DAP4FM.DAP4", Assembly.GetExecutingAssembly());
+        readonly ResourceManager rm = new ResourceManager("DAP4FM.DAP4", Assembly.GetExecutingAssembly());
         static readonly ResourceManager rmPresets = new ResourceManager("DAP4FM.Presets", Assembly.GetExecutingAssembly());
 
 
@@ -52,6 +52,75 @@ namespace DAP4FM
         private void porta_TextChanged(object sender, System.EventArgs e)
         {
             btnEthernetConnect.Enabled = true;
+        }
+
+        /// <summary>
+        /// Connects to the processor at the typed address and port and reads its user preset
+        /// names; then the meters start and the preset is read, with the Loading page shown.
+        /// </summary>
+        private unsafe void btnEthernetConnect_Click(object sender, System.EventArgs e)
+        {
+            ushort numeroPorta;
+            if (txtIPConnection.Text.Trim().Length == 0 || !ushort.TryParse(porta.Text, out numeroPorta))
+            {
+                MessageBox.Show("Digite o IP e a porta do processador!", "DAP 4 ", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            envio.Conecta(txtIPConnection.Text.Trim(), numeroPorta);
+            byte* pacote = stackalloc byte[4];
+            montaPacote(pacote, 0x0003);
+            if (!SendPacketFast(pacote, 4, 1000))
+            {
+                envio.iConnect = 0;
+                MessageBox.Show("O processador não respondeu!", "DAP 4 ", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            listaPresetUsuario.Items.Clear();
+            string nomes = new string((sbyte*)envio.uValorArm, 0, envio.tamanhoRecebido);
+            foreach (string nome in nomes.Split(new[] { '$' }, StringSplitOptions.RemoveEmptyEntries))
+                listaPresetUsuario.Items.Add(nome);
+            btnEthernetConnect.Enabled = false;
+            FormUpdateTimer.Enabled = true;
+            lePreset();
+            Menu.SelectedTab = tabCarregando;
+        }
+
+        /// <summary>
+        /// Asks the processor for its meters and LEDs unless another packet is waiting for its
+        /// reply; with no answer the meters go idle.
+        /// </summary>
+        private unsafe void FormUpdateTimer_Tick(object sender, System.EventArgs e)
+        {
+            if (envio.iConnect != 1 || Module1.jz == true) return;
+            byte* pacote = stackalloc byte[4];
+            montaPacote(pacote, 0x0001);
+            if (SendPacketFast(pacote, 4, 500))
+                atualizaVU(0);
+            else
+                limpaVULed();
+        }
+
+        /// <summary>
+        /// Sends one gate or fast AGC slider to the processor as a single write record:
+        /// address, value, XOR.
+        /// </summary>
+        private unsafe void preparaEnvioComandoGateHold(EConTech.Windows.MACUI.MACTrackBar tb)
+        {
+            if (envio.iConnect != 1) return;
+            int endereco = tb == tbGateFastPeakAtack ? 0x921E : tb == tbGateFastPeakRelease ? 0x921F
+                : tb == tbGateGateThreshold ? 0x9221 : tb == tbGateGateAtack ? 0x9223
+                : tb == tbGateGateRelease ? 0x9224 : tb == tbGateGateMaxAtn ? 0x9222 : 0x920B;
+            byte* pacote = stackalloc byte[7];
+            *(ushort*)pacote = (ushort)endereco;
+            *(int*)(pacote + 2) = tb.Value;
+            pacote[6] = check(pacote, 6);
+            SendPacketFast(pacote, 7, 0);
+        }
+
+        private void cmbIdioma_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            Gci = new CultureInfo(cmbIdioma.SelectedIndex == 1 ? "en" : "pt-BR");
+            UpdateVisualLanguage();
         }
 
         /// <summary>
