@@ -52,14 +52,18 @@ namespace ClassesEthernet
         public bool EscreveHardware(byte* dados, int tam, bool aguardaSomente)
         {
             IPEndPoint remoto = null;
-            while (udpClient.Available > 0) udpClient.Receive(ref remoto);
             byte[] pacote = new byte[tam];
             Marshal.Copy((IntPtr)dados, pacote, 0, tam);
             pacoteChegou = 0;
             Module1.jz = true;
             try
             {
-                udpClient.Send(pacote, tam);
+                try
+                {
+                    while (udpClient.Available > 0) udpClient.Receive(ref remoto);
+                    udpClient.Send(pacote, tam);
+                }
+                catch (SocketException) { } // nobody listening: the time-out ends the wait
                 while (pacoteChegou == 0)
                 {
                     if (udpClient.Client.Poll(1000, SelectMode.SelectRead))

@@ -87,11 +87,12 @@ namespace DAP4FM
 
         /// <summary>
         /// Asks the processor for its meters and LEDs unless another packet is waiting for its
-        /// reply; with no answer the meters go idle.
+        /// reply or a preset read or send is pending (so that it can't be starved when the
+        /// processor stops answering); with no answer the meters go idle.
         /// </summary>
         private unsafe void FormUpdateTimer_Tick(object sender, System.EventArgs e)
         {
-            if (envio.iConnect != 1 || Module1.jz == true) return;
+            if (envio.iConnect != 1 || Module1.jz == true || timerPreset.Enabled || timerEnvioPreset.Enabled) return;
             byte* pacote = stackalloc byte[4];
             montaPacote(pacote, 0x0001);
             if (SendPacketFast(pacote, 4, 500))
