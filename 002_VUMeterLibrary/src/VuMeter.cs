@@ -15,7 +15,7 @@ namespace VU_MeterLibrary
         private int level;
         private int posPeakLevel;
         private int levelMax = 30;
-        private MeterScale meterScale = MeterScale.Log10;
+        private MeterScale meterScale;
 
         public VuMeter()
         {
@@ -45,7 +45,7 @@ namespace VU_MeterLibrary
             set { levelMax = Math.Max(1, value); Invalidate(); }
         }
 
-        [DefaultValue(MeterScale.Log10)]
+        [DefaultValue(MeterScale.Analog)]
         public MeterScale MeterScale
         {
             get { return meterScale; }
