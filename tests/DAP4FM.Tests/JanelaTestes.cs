@@ -68,6 +68,7 @@ namespace DAP4FM.Tests
         [Fact]
         public void EtapasEmBypassPiscamEMostramSeuAvisoAsOutrasDestacamAPaginaAberta()
         {
+            string[] avisos = { "msgAgc", "msgMult", "msgLimiter", "msgLR", "msgTx", "msgEnhancer", "msgLimiterMute" };
             using (Janela j = new Janela())
             {
                 foreach (string bypass in new[] { "rbAgcBPON", "rbMultBPON", "rbLimBPON", "rbBPProcessadorON", "rbOutputTXDBypassON", "rbEnhancerBypassON" })
@@ -80,7 +81,7 @@ namespace DAP4FM.Tests
                 Assert.Same(j.Campo<Bitmap>("bitOutputPisca"), j.C<PictureBox>("picOut").Image);
                 Assert.Same(j.Campo<Bitmap>("bitTXPisca"), j.C<PictureBox>("picMpx").Image);
                 Assert.Same(j.Campo<Bitmap>("bitTxOutDpClick"), j.C<PictureBox>("picD").Image);
-                foreach (string aviso in new[] { "msgAgc", "msgMult", "msgLimiter", "msgLR", "msgTx", "msgEnhancer", "msgLimiterMute" })
+                foreach (string aviso in avisos)
                     Assert.True(j.C<PictureBox>(aviso).Visible, aviso);
 
                 foreach (string normal in new[] { "rbAgcBPOFF", "rbMultBPOFF", "rbLimBPOFF", "rbBPProcessadorOFF", "rbOutputTXDBypassOFF", "rbEnhancerBypassOFF" })
@@ -90,7 +91,7 @@ namespace DAP4FM.Tests
                 Assert.Same(j.Campo<Bitmap>("bitAgcClick"), j.C<PictureBox>("picAgc").Image);
                 Assert.Same(j.Campo<Bitmap>("bitMultNormal"), j.C<PictureBox>("picMult").Image);
                 Assert.Same(j.Campo<Bitmap>("bitTxOutDpNormal"), j.C<PictureBox>("picD").Image);
-                foreach (string aviso in new[] { "msgAgc", "msgMult", "msgLimiter", "msgLR", "msgTx", "msgEnhancer", "msgLimiterMute" })
+                foreach (string aviso in avisos)
                     Assert.False(j.C<PictureBox>(aviso).Visible, aviso);
             }
         }
