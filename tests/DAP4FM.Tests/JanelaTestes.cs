@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using EConTech.Windows.MACUI;
 using Microsoft.Win32.SafeHandles;
@@ -83,6 +84,9 @@ namespace DAP4FM.Tests
                 Assert.Same(j.Campo<Bitmap>("bitTxOutDpClick"), j.C<PictureBox>("picD").Image);
                 foreach (string aviso in avisos)
                     Assert.True(j.C<PictureBox>(aviso).Visible, aviso);
+                Rectangle faixa = j.C<PictureBox>("msgAgc").Parent.ClientRectangle;
+                foreach (string visivel in avisos.Concat(new[] { "button10", "button13" }))
+                    Assert.True(faixa.Contains(j.C<Control>(visivel).Bounds), visivel);
 
                 foreach (string normal in new[] { "rbAgcBPOFF", "rbMultBPOFF", "rbLimBPOFF", "rbBPProcessadorOFF", "rbOutputTXDBypassOFF", "rbEnhancerBypassOFF" })
                     j.C<RadioButton>(normal).Checked = true;
