@@ -36,13 +36,18 @@ namespace ClassesEthernet
             return 1;
         }
 
-        /// <summary>Points the socket at the processor; nothing is sent yet.</summary>
-        public void Conecta(string ip, int porta)
+        /// <summary>
+        /// Points the socket at the processor; nothing is sent yet. False, and not connected, when
+        /// the address can't be resolved.
+        /// </summary>
+        public bool Conecta(string ip, int porta)
         {
             if (udpClient != null) udpClient.Close();
             udpClient = new UdpClient();
-            udpClient.Connect(ip, porta);
+            try { udpClient.Connect(ip, porta); }
+            catch (SocketException) { iConnect = 0; return false; }
             iConnect = 1;
+            return true;
         }
 
         /// <summary>

@@ -121,6 +121,10 @@ namespace DAP4FM
 			// never set that flag passes nothing to CloseHandle.
 			if( Module1.kp == true ) {Module1.CloseHandle(Module1.kj);}
 
+			// A packet still waiting for its reply is timed out now, as timerAlive would do: that
+			// timer is disposed with components below and would never end the wait.
+			timerAlive_Tick(this, System.EventArgs.Empty);
+
 			// components stays null when the designer created nothing that needs it, so it is
 			// checked before use.
 			if(components != null)

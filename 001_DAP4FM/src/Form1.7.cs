@@ -61,12 +61,11 @@ namespace DAP4FM
         private unsafe void btnEthernetConnect_Click(object sender, System.EventArgs e)
         {
             ushort numeroPorta;
-            if (txtIPConnection.Text.Trim().Length == 0 || !ushort.TryParse(porta.Text, out numeroPorta))
+            if (txtIPConnection.Text.Trim().Length == 0 || !ushort.TryParse(porta.Text, out numeroPorta) || !envio.Conecta(txtIPConnection.Text.Trim(), numeroPorta))
             {
                 MessageBox.Show("Digite o IP e a porta do processador!", "DAP 4 ", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            envio.Conecta(txtIPConnection.Text.Trim(), numeroPorta);
             byte* pacote = stackalloc byte[4];
             montaPacote(pacote, 0x0003);
             if (!SendPacketFast(pacote, 4, 1000))

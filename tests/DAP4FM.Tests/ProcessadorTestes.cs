@@ -52,6 +52,10 @@ namespace DAP4FM.Tests
                 Assert.Equal(1, Conectado(j));
                 j.C<TextBox>("porta").Text = "5001";
                 Assert.True(j.C<Button>("btnEthernetConnect").Enabled);
+                j.C<TextBox>("txtIPConnection").Text = "127.0.0,1";
+                Assert.Equal("DAP 4 ", Janela.Aviso(() => j.Clica("btnEthernetConnect")));
+                Assert.Equal(0, Conectado(j));
+                j.Chama("FormUpdateTimer_Tick", null, EventArgs.Empty);
                 p.Para();
             }
         }
@@ -121,6 +125,27 @@ namespace DAP4FM.Tests
                 j.C<MACTrackBar>("tbGateHoldReleaseTime").Value = 12;
                 Assert.True(Janela.Espera(() => Valor(p, 0x9221) == -33 && Valor(p, 0x920B) == 12));
                 p.Para();
+            }
+        }
+
+        [Fact]
+        public void J18_FecharEnquantoUmPacoteEsperaRespostaEncerraAEspera()
+        {
+            using (Janela j = new Janela())
+            {
+                Processador p = Liga(j);
+                j.Campo<Timer>("FormUpdateTimer").Enabled = false;
+                p.Para();
+                object envio = j.Campo<object>("envio");
+                System.Reflection.FieldInfo chegou = envio.GetType().GetField("pacoteChegou");
+                Timer fecha = new Timer { Interval = 100 };
+                fecha.Tick += (s, e) => { fecha.Dispose(); j.Clica("button10"); };
+                fecha.Start();
+                // Ends a wait that nothing else ends after 3 s, so that the fault fails the test instead of hanging it.
+                using (new System.Threading.Timer(_ => chegou.SetValue(envio, 3), null, 3000, System.Threading.Timeout.Infinite))
+                    j.Chama("FormUpdateTimer_Tick", null, EventArgs.Empty);
+                Assert.True(j.Form.IsDisposed);
+                Assert.Equal(2, (int)chegou.GetValue(envio));
             }
         }
 
