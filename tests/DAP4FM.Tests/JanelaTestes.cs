@@ -13,7 +13,7 @@ namespace DAP4FM.Tests
     public class JanelaTestes
     {
         [Fact]
-        public void J1_AbreComImagensPaginaInicialMedidoresEmRepousoETextosEmPortugues()
+        public void AbreComImagensPaginaInicialMedidoresEmRepousoETextosEmPortugues()
         {
             using (Janela j = new Janela())
             {
@@ -28,7 +28,7 @@ namespace DAP4FM.Tests
         }
 
         [Fact]
-        public void J2_PaginaPrincipalFaixaDeEtapasEBotoesLevamCadaUmASuaPagina()
+        public void PaginaPrincipalFaixaDeEtapasEBotoesLevamCadaUmASuaPagina()
         {
             using (Janela j = new Janela())
             {
@@ -101,7 +101,7 @@ namespace DAP4FM.Tests
         }
 
         [Fact]
-        public void J9_OValorApareceJuntoAoPonteiroNaUnidadeDoControle()
+        public void OValorApareceJuntoAoPonteiroNaUnidadeDoControle()
         {
             using (Janela j = new Janela())
             {
@@ -135,7 +135,7 @@ namespace DAP4FM.Tests
         [InlineData("tbAGCxcorrValue", -20, "OFF")]
         [InlineData("tbAGCxcorrValue", -6, "6 dB")]
         [InlineData("tbPreEnfaseFixaSelect", 10, "50.0 us")]
-        public void J9_CadaUnidadeTemSuaLeitura(string controle, int valor, string leitura)
+        public void CadaUnidadeTemSuaLeitura(string controle, int valor, string leitura)
         {
             using (Janela j = new Janela())
             {
@@ -147,7 +147,7 @@ namespace DAP4FM.Tests
         }
 
         [Fact]
-        public void J10_J11_DicasETituloDaPaginaSeguemOIdiomaEscolhido()
+        public void DicasETituloDaPaginaSeguemOIdiomaEscolhido()
         {
             using (Janela j = new Janela())
             {
@@ -172,7 +172,7 @@ namespace DAP4FM.Tests
         }
 
         [Fact]
-        public void J12_DHCPTravaEndereco_MascaraGatewayEDNS()
+        public void DHCPTravaEndereco_MascaraGatewayEDNS()
         {
             using (Janela j = new Janela())
             {
@@ -185,7 +185,7 @@ namespace DAP4FM.Tests
         }
 
         [Fact]
-        public void J13_AutoPreencheOsDadosDoAparelho()
+        public void AutoPreencheOsDadosDoAparelho()
         {
             using (Janela j = new Janela())
             {
@@ -197,7 +197,7 @@ namespace DAP4FM.Tests
         }
 
         [Fact]
-        public void J14_LimparUmHorarioEsvaziaSoAquelaLinha_EOsCombosNaoAceitamDigitacao()
+        public void LimparUmHorarioEsvaziaSoAquelaLinha_EOsCombosNaoAceitamDigitacao()
         {
             using (Janela j = new Janela())
             {
@@ -215,7 +215,7 @@ namespace DAP4FM.Tests
         }
 
         [Fact]
-        public void J15_NomeDoPresetRecusaCaracteresAcimaDeChave()
+        public void NomeDoPresetRecusaCaracteresAcimaDeChave()
         {
             using (Janela j = new Janela())
             {
@@ -228,7 +228,7 @@ namespace DAP4FM.Tests
         }
 
         [Fact]
-        public void J16_ZeraOTrimDaEntrada()
+        public void ZeraOTrimDaEntrada()
         {
             using (Janela j = new Janela())
             {
@@ -239,7 +239,7 @@ namespace DAP4FM.Tests
         }
 
         [Fact]
-        public void J18_MinimizaEFechaLiberandoOHandleGuardado()
+        public void MinimizaEFechaLiberandoOHandleGuardado()
         {
             string arquivo = Path.GetTempFileName();
             FileStream aberto = new FileStream(arquivo, FileMode.Open);

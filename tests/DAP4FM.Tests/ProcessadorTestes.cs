@@ -41,7 +41,7 @@ namespace DAP4FM.Tests
         }
 
         [Fact]
-        public void J3_ConectaLeOsNomesDosPresetsELigaOsMedidores()
+        public void ConectaLeOsNomesDosPresetsELigaOsMedidores()
         {
             using (Janela j = new Janela())
             {
@@ -61,7 +61,7 @@ namespace DAP4FM.Tests
         }
 
         [Fact]
-        public void J3_SemIPPortaInvalidaOuSemRespostaSoAvisa()
+        public void SemIPPortaInvalidaOuSemRespostaSoAvisa()
         {
             using (Janela j = new Janela())
             {
@@ -83,7 +83,7 @@ namespace DAP4FM.Tests
         }
 
         [Fact]
-        public void J5_MedidoresLedsETaxaSeguemOProcessador_EFicamEmRepousoQuandoEleCala()
+        public void MedidoresLedsETaxaSeguemOProcessador_EFicamEmRepousoQuandoEleCala()
         {
             using (Janela j = new Janela())
             {
@@ -116,7 +116,7 @@ namespace DAP4FM.Tests
         }
 
         [Fact]
-        public void J6_SlidersDoGateChegamAoProcessador()
+        public void SlidersDoGateChegamAoProcessador()
         {
             using (Janela j = new Janela())
             {
@@ -129,7 +129,7 @@ namespace DAP4FM.Tests
         }
 
         [Fact]
-        public void J18_FecharEnquantoUmPacoteEsperaRespostaEncerraAEspera()
+        public void FecharEnquantoUmPacoteEsperaRespostaEncerraAEspera()
         {
             using (Janela j = new Janela())
             {
@@ -164,7 +164,7 @@ namespace DAP4FM.Tests
         }
 
         [Fact]
-        public void J4_ALeituraMostraCadaParametroEmSeuControle()
+        public void ALeituraMostraCadaParametroEmSeuControle()
         {
             using (Janela j = new Janela())
             {
@@ -191,7 +191,7 @@ namespace DAP4FM.Tests
         }
 
         [Fact]
-        public void J8_ExportarSemPresetSelecionadoAvisaENaoGrava()
+        public void ExportarSemPresetSelecionadoAvisaENaoGrava()
         {
             using (Janela j = new Janela())
             {
@@ -201,7 +201,7 @@ namespace DAP4FM.Tests
         }
 
         [Fact]
-        public void J8_OPresetLidoEGravadoNoArquivoPre()
+        public void OPresetLidoEGravadoNoArquivoPre()
         {
             using (Janela j = new Janela())
             {
@@ -223,7 +223,7 @@ namespace DAP4FM.Tests
         }
 
         [Fact]
-        public void J7_OPresetVoltaAoProcessadorEm40PassosEAProximaPaginaReleOPreset()
+        public void OPresetVoltaAoProcessadorEm40PassosEAProximaPaginaReleOPreset()
         {
             using (Janela j = new Janela())
             {
