@@ -60,7 +60,7 @@ namespace ClassesEthernet
             byte[] pacote = new byte[tam];
             Marshal.Copy((IntPtr)dados, pacote, 0, tam);
             pacoteChegou = 0;
-            Module1.jz = true;
+            Module1.bAguardaResposta = true;
             try
             {
                 try
@@ -87,7 +87,7 @@ namespace ClassesEthernet
             }
             finally
             {
-                Module1.jz = false;
+                Module1.bAguardaResposta = false;
             }
             return pacoteChegou == 1;
         }

@@ -91,7 +91,7 @@ namespace DAP4FM
         /// </summary>
         private unsafe void FormUpdateTimer_Tick(object sender, System.EventArgs e)
         {
-            if (envio.iConnect != 1 || Module1.jz == true || timerPreset.Enabled || timerEnvioPreset.Enabled) return;
+            if (envio.iConnect != 1 || Module1.bAguardaResposta == true || timerPreset.Enabled || timerEnvioPreset.Enabled) return;
             byte* pacote = stackalloc byte[4];
             montaPacote(pacote, 0x0001);
             if (SendPacketFast(pacote, 4, 500))

@@ -176,11 +176,11 @@ namespace DAP4FM
 
         /// <summary>
         /// Marks the pending UDP packet with state 2 when the reply timeout expires. This happens
-        /// only while Module1.jz is set.
+        /// only while Module1.bAguardaResposta is set.
         /// </summary>
         private void timerAlive_Tick(object sender, System.EventArgs e)
         {
-            if (Module1.jz == true)
+            if (Module1.bAguardaResposta == true)
             {
                 if (envio.GetTransmissao() == 1)
                 {

@@ -811,7 +811,7 @@ namespace DAP4FM
         /// </summary>
         private unsafe void timerPreset_Tick(object sender, EventArgs e)
         {
-            if (Module1.jz == true) return;
+            if (Module1.bAguardaResposta == true) return;
             timerPreset.Enabled = false;
             byte* pacote = stackalloc byte[4];
             montaPacote(pacote, 0x0002);
@@ -854,7 +854,7 @@ namespace DAP4FM
         /// </summary>
         private unsafe void timerEnvioPreset_Tick(object sender, EventArgs e)
         {
-            if (Module1.jz == true) return;
+            if (Module1.bAguardaResposta == true) return;
             int registros = presetLido.Length / 6;
             int porBloco = (registros + Module1.arquivosPresetEnvioFim - 1) / Module1.arquivosPresetEnvioFim;
             int inicio = Module1.arquivosPresetEnvio * porBloco;

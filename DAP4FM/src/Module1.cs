@@ -13,7 +13,7 @@ namespace DAP4FM
         public static IntPtr kj;
         public static bool kf;
         /// <summary>True while a packet waits for its reply.</summary>
-        public static bool jz;
+        public static bool bAguardaResposta;
         public static bool bFilterSetup;
         public static bool bFlagAtualizaPreset;
         public static byte bTipoPreset;
