@@ -182,7 +182,7 @@ namespace DAP4FM
                     break;
                 case 8:
                     // Tenths with an offset of +11, so raw -20 shows "9.0 dBu".
-                    double temp8 = (float)( ((float)tb.Value / 10)) +11;
+                    double temp8 = ((float)tb.Value / 10) +11;
                     lbInformacoes.Text = temp8.ToString("F1", CultureInfo.InvariantCulture) + " dBu";
                     break;
                 case 9:
@@ -261,11 +261,8 @@ namespace DAP4FM
             lbInformacoes.BringToFront();
             lbInformacoes.Visible = true;
             tb = (EConTech.Windows.MACUI.MACTrackBar)sender;
-            Point pos = tb.Location;
-            Point pos1 = tb.Location;
             // The -44 and +10 offsets are pixel nudges that keep the label clear of the pointer.
-            Point pos2 = new Point(pos1.X + e.X - 44, pos.Y + e.Y + 10) ;
-            lbInformacoes.Location = pos2;
+            lbInformacoes.Location = new Point(tb.Location.X + e.X - 44, tb.Location.Y + e.Y + 10);
             Information_Update(sender);
         }
 

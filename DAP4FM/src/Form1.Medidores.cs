@@ -127,7 +127,7 @@ namespace DAP4FM
             byte valor;
 
             // led_lim
-            valor = *(((byte *)(envio.uValorArm)) + 56);
+            valor = *(envio.uValorArm + 56);
             if((valor & (0x01)) > 0)
 				imgLim1.Level=1;
 			else
@@ -146,7 +146,7 @@ namespace DAP4FM
 				imgLim4.Level=0;
 
             // led_hagc
-            valor = (byte)((*((int *)(((byte*)envio.uValorArm) + 24))) >> 24);
+            valor = (byte)((*((int *)(envio.uValorArm + 24))) >> 24);
             if ((valor & (0x01)) > 0)
 				imgHAgc6.Level=1;
 			else
@@ -182,7 +182,7 @@ namespace DAP4FM
 
             // The word at offset 4 is read four times. Its low byte holds the input overload bits,
             // byte 1 holds the gate bit, and bytes 2 and 3 hold AGC 2 and AGC 1.
-            valor = (byte)(*((int*)(((byte*)envio.uValorArm) + 4)));
+            valor = (byte)(*((int*)(envio.uValorArm + 4)));
             if ((valor & (0x01)) > 0)
                 imgOverIL.Level = 1;
 			else
@@ -193,14 +193,14 @@ namespace DAP4FM
 				imgOverIR.Level=0;
 
 
-            valor = (byte)((*((int*)(((byte*)envio.uValorArm) + 4))) >> 8);
+            valor = (byte)((*((int*)(envio.uValorArm + 4))) >> 8);
             if ((valor & (0x04)) > 0)
                 imgGate.Level = 1;
 			else
 				imgGate.Level=0;
 
             // led_hagcs
-            valor = (byte)((*((int*)(((byte*)envio.uValorArm) + 4))) >> 24);
+            valor = (byte)((*((int*)(envio.uValorArm + 4))) >> 24);
             if ((valor & (0x08)) > 0)
 				imgHAgc1.Level=1;
 			else
@@ -209,7 +209,7 @@ namespace DAP4FM
 				imgHRAgc1.Level=1;
 			else
 				imgHRAgc1.Level=0;
-            valor = (byte)((*((int*)(((byte*)envio.uValorArm) + 4)))>>16);
+            valor = (byte)((*((int*)(envio.uValorArm + 4)))>>16);
             if ((valor & (0x08)) > 0)
 				imgHAgc2.Level=1;
 			else
@@ -219,7 +219,7 @@ namespace DAP4FM
 			else
 				imgHRAgc2.Level=0;
 
-            valor = (byte) (*((int*)(((byte*)envio.uValorArm) + 8)));
+            valor = (byte) (*((int*)(envio.uValorArm + 8)));
             if ((valor & (0x01)) > 0)
                 imgEnhancerHighHold.Level = 1;
             else
@@ -257,7 +257,7 @@ namespace DAP4FM
                 ledAGC2xcorr.Level = 0;
 
             // xcorr
-            valor = (byte) (*((int*)(((byte*)envio.uValorArm) + 24)));
+            valor = (byte) (*((int*)(envio.uValorArm + 24)));
             if ((valor & (0x01)) > 0)
                 ledAGC3xcorr.Level = 1;
             else
@@ -318,8 +318,6 @@ namespace DAP4FM
         /// </summary>
         public unsafe void atualizaVU(UInt32 bloco) 
 		{
-            bool referenciado= true;
-
 			// Leds
 			atualizaLeds();
 
@@ -330,7 +328,7 @@ namespace DAP4FM
             calculaSetaValorVU(24, 0,vuMeter3,*(Int32 *)(envio.uValorArm+0));
 
             // botao
-			if(rbEntradaAnalogica.Checked == referenciado)
+			if(rbEntradaAnalogica.Checked == true)
 			{
                 calculaSetaValorVU(16, 0,vuMeter19,*(Int32 *)(envio.uValorArm+0));
                 calculaSetaValorVU(24, 0,vuMeter18,*(Int32 *)(envio.uValorArm+0)); 
@@ -352,25 +350,25 @@ namespace DAP4FM
 
             // Offset 8 is shared. Its low byte holds the flags read in atualizaLeds, bits 8..15
             // hold the sample count, and only the top two bytes are levels.
-            calculaSetaValorVU(16, 0, vuMeter1, *(Int32*)((byte*)envio.uValorArm + 8));
-            calculaSetaValorVU(24, 0,vuMeter4,*(Int32 *)((byte*)envio.uValorArm + 8));
+            calculaSetaValorVU(16, 0, vuMeter1, *(Int32*)(envio.uValorArm + 8));
+            calculaSetaValorVU(24, 0,vuMeter4,*(Int32 *)(envio.uValorArm + 8));
 
-            calculaSetaValorVU(16, 0, vuMeter27, *(Int32*)((byte*)envio.uValorArm + 8));
-            calculaSetaValorVU(24, 0, vuMeter26, *(Int32*)((byte*)envio.uValorArm + 8));
+            calculaSetaValorVU(16, 0, vuMeter27, *(Int32*)(envio.uValorArm + 8));
+            calculaSetaValorVU(24, 0, vuMeter26, *(Int32*)(envio.uValorArm + 8));
 
             UInt32 SampleNum =0;
             float Periodo=0;
 
             // Bits 8..15 of the word at offset 8 carry the sample count; the low byte and the top
             // two bytes of the same word drive other meters and must be masked off here.
-            SampleNum = *(UInt32*)((byte*)envio.uValorArm + 8) & 0xff00;
+            SampleNum = *(UInt32*)(envio.uValorArm + 8) & 0xff00;
             SampleNum = SampleNum >> 8;
-            Periodo =  (float)SampleNum ;
+            Periodo =  SampleNum ;
             // The count is scaled by 1/64 and the rate is then 96000 divided by that. For example,
             // a count of 128 gives 2, and 96000 / 2 = 48000, which shows as "48kHz". A count of 0
             // makes Periodo infinite, which falls through to "--".
-            Periodo = (float)(Periodo/64);
-            Periodo = (float)(96000/(float)Periodo);
+            Periodo = Periodo/64;
+            Periodo = 96000/Periodo;
 
                 // The windows are 4000 wide and only touch at their ends. A value exactly on a
                 // boundary, such as 46000, matches none of them and shows "--".
@@ -397,71 +395,71 @@ namespace DAP4FM
                 else
                     lbDigitalSampleRate.Text = "--";
 
-            calculaSetaValorVU(0, 0, vuEnhancerLow, *(Int32*)((byte*)envio.uValorArm + 52));
-            calculaSetaValorVU(8, 0, vuEnhancerMid, *(Int32*)((byte*)envio.uValorArm + 52));
-            calculaSetaValorVU(16, 0, vuEnhancerHigh, *(Int32*)((byte*)envio.uValorArm + 52));
-            calculaSetaValorVU(24, 0, vuEnhancerStereo, *(Int32*)((byte*)envio.uValorArm + 52));
+            calculaSetaValorVU(0, 0, vuEnhancerLow, *(Int32*)(envio.uValorArm + 52));
+            calculaSetaValorVU(8, 0, vuEnhancerMid, *(Int32*)(envio.uValorArm + 52));
+            calculaSetaValorVU(16, 0, vuEnhancerHigh, *(Int32*)(envio.uValorArm + 52));
+            calculaSetaValorVU(24, 0, vuEnhancerStereo, *(Int32*)(envio.uValorArm + 52));
             // Bytes 1 and 2 of offset 24 are levels. Bytes 0 and 3 of the same word are led flags.
-            calculaSetaValorVU(8, 0, vuMultXnR, *(Int32*)((byte*)envio.uValorArm + 24));
-            calculaSetaValorVU(16, 0, vuMultXnL, *(Int32*)((byte*)envio.uValorArm + 24));
-            calculaSetaValorVU(0, 0, vuMeter52, *(Int32*)((byte*)envio.uValorArm +12));
-            calculaSetaValorVU(8, 0, vuMeter53, *(Int32*)((byte*)envio.uValorArm + 12));
-            calculaSetaValorVU(16, 0, vuMeter54, *(Int32*)((byte*)envio.uValorArm + 12));
-            calculaSetaValorVU(24, 0, vuMeter55, *(Int32*)((byte*)envio.uValorArm +12));
-            calculaSetaValorVU(0, 0, vuMeter44, *(Int32 *)((byte*)envio.uValorArm+ 16));
-            calculaSetaValorVU(8, 0, vuMeter43, *(Int32 *)((byte*)envio.uValorArm + 16));
-            calculaSetaValorVU(16, 0, vuMeter42, *(Int32 *)((byte*)envio.uValorArm + 16));
-            calculaSetaValorVU(24, 0, vuMeter40, *(Int32 *)((byte*)envio.uValorArm + 16));
+            calculaSetaValorVU(8, 0, vuMultXnR, *(Int32*)(envio.uValorArm + 24));
+            calculaSetaValorVU(16, 0, vuMultXnL, *(Int32*)(envio.uValorArm + 24));
+            calculaSetaValorVU(0, 0, vuMeter52, *(Int32*)(envio.uValorArm +12));
+            calculaSetaValorVU(8, 0, vuMeter53, *(Int32*)(envio.uValorArm + 12));
+            calculaSetaValorVU(16, 0, vuMeter54, *(Int32*)(envio.uValorArm + 12));
+            calculaSetaValorVU(24, 0, vuMeter55, *(Int32*)(envio.uValorArm +12));
+            calculaSetaValorVU(0, 0, vuMeter44, *(Int32 *)(envio.uValorArm+ 16));
+            calculaSetaValorVU(8, 0, vuMeter43, *(Int32 *)(envio.uValorArm + 16));
+            calculaSetaValorVU(16, 0, vuMeter42, *(Int32 *)(envio.uValorArm + 16));
+            calculaSetaValorVU(24, 0, vuMeter40, *(Int32 *)(envio.uValorArm + 16));
 	        
-            calculaSetaValorVU(24, 0, vuMeter7, *(Int32 *)((byte*)envio.uValorArm + 28));
-            calculaSetaValorVU(16, 0, vuMeter8, *(Int32 *)((byte*)envio.uValorArm + 28));
-            calculaSetaValorVU(8, 0, vuMeter9, *(Int32 *)((byte*)envio.uValorArm + 28));
-            calculaSetaValorVU(0, 0, vuMeter10, *(Int32 *)((byte*)envio.uValorArm +28));
-            calculaSetaValorVU(24, 0, vuMeter45, *(Int32 *)((byte*)envio.uValorArm + 28));
-            calculaSetaValorVU(16, 0, vuMeter47, *(Int32 *)((byte*)envio.uValorArm + 28));
-            calculaSetaValorVU(8, 0, vuMeter48, *(Int32 *)((byte*)envio.uValorArm +28));
-            calculaSetaValorVU(0, 0, vuMeter56, *(Int32 *)((byte*)envio.uValorArm + 28));
-            calculaSetaValorVU(24, 0,vuMeter14,*(Int32 *)((byte*)envio.uValorArm + 32));
-            calculaSetaValorVU(16, 0,vuMeter13,*(Int32 *)((byte*)envio.uValorArm + 32));
-            calculaSetaValorVU(8, 0,vuMeter12,*(Int32 *)((byte*)envio.uValorArm + 32));
-            calculaSetaValorVU(0, 0,vuMeter11,*(Int32 *)((byte*)envio.uValorArm + 32));
-            calculaSetaValorVU(24, 0,vuMeter39,*(Int32 *)((byte*)envio.uValorArm + 32));
-            calculaSetaValorVU(16, 0,vuMeter38,*(Int32 *)((byte*)envio.uValorArm + 32));
-            calculaSetaValorVU(8, 0,vuMeter37,*(Int32 *)((byte*)envio.uValorArm + 32));
-            calculaSetaValorVU(0, 0, vuMeter36, *(Int32 *)((byte*)envio.uValorArm + 32));
+            calculaSetaValorVU(24, 0, vuMeter7, *(Int32 *)(envio.uValorArm + 28));
+            calculaSetaValorVU(16, 0, vuMeter8, *(Int32 *)(envio.uValorArm + 28));
+            calculaSetaValorVU(8, 0, vuMeter9, *(Int32 *)(envio.uValorArm + 28));
+            calculaSetaValorVU(0, 0, vuMeter10, *(Int32 *)(envio.uValorArm +28));
+            calculaSetaValorVU(24, 0, vuMeter45, *(Int32 *)(envio.uValorArm + 28));
+            calculaSetaValorVU(16, 0, vuMeter47, *(Int32 *)(envio.uValorArm + 28));
+            calculaSetaValorVU(8, 0, vuMeter48, *(Int32 *)(envio.uValorArm +28));
+            calculaSetaValorVU(0, 0, vuMeter56, *(Int32 *)(envio.uValorArm + 28));
+            calculaSetaValorVU(24, 0,vuMeter14,*(Int32 *)(envio.uValorArm + 32));
+            calculaSetaValorVU(16, 0,vuMeter13,*(Int32 *)(envio.uValorArm + 32));
+            calculaSetaValorVU(8, 0,vuMeter12,*(Int32 *)(envio.uValorArm + 32));
+            calculaSetaValorVU(0, 0,vuMeter11,*(Int32 *)(envio.uValorArm + 32));
+            calculaSetaValorVU(24, 0,vuMeter39,*(Int32 *)(envio.uValorArm + 32));
+            calculaSetaValorVU(16, 0,vuMeter38,*(Int32 *)(envio.uValorArm + 32));
+            calculaSetaValorVU(8, 0,vuMeter37,*(Int32 *)(envio.uValorArm + 32));
+            calculaSetaValorVU(0, 0, vuMeter36, *(Int32 *)(envio.uValorArm + 32));
 
 
-            calculaSetaValorVU(0, 0, vuMeter35, *(Int32 *)((byte*)envio.uValorArm +48));
-            calculaSetaValorVU(0, 0, vuMeter31, *(Int32 *)((byte*)envio.uValorArm + 48));
-            calculaSetaValorVU(8, 0, vuMeter34, *(Int32 *)((byte*)envio.uValorArm + 48));
-            calculaSetaValorVU(8, 0, vuMeter24, *(Int32 *)((byte*)envio.uValorArm + 48));
-            calculaSetaValorVU(16, 0, vuMeter29, *(Int32 *)((byte*)envio.uValorArm + 48));
-            calculaSetaValorVU(16, 0, vuMeter23, *(Int32 *)((byte*)envio.uValorArm + 48));
-            calculaSetaValorVU(24, 0, vuMeter28, *(Int32 *)((byte*)envio.uValorArm + 48));
-            calculaSetaValorVU(24, 0, vuMeter22, *(Int32 *)((byte*)envio.uValorArm + 48));
+            calculaSetaValorVU(0, 0, vuMeter35, *(Int32 *)(envio.uValorArm +48));
+            calculaSetaValorVU(0, 0, vuMeter31, *(Int32 *)(envio.uValorArm + 48));
+            calculaSetaValorVU(8, 0, vuMeter34, *(Int32 *)(envio.uValorArm + 48));
+            calculaSetaValorVU(8, 0, vuMeter24, *(Int32 *)(envio.uValorArm + 48));
+            calculaSetaValorVU(16, 0, vuMeter29, *(Int32 *)(envio.uValorArm + 48));
+            calculaSetaValorVU(16, 0, vuMeter23, *(Int32 *)(envio.uValorArm + 48));
+            calculaSetaValorVU(24, 0, vuMeter28, *(Int32 *)(envio.uValorArm + 48));
+            calculaSetaValorVU(24, 0, vuMeter22, *(Int32 *)(envio.uValorArm + 48));
 
             // vuMeter59..62 and 64..66 are read here only so that the TX selection below can copy
             // their levels. They must be updated before that block runs.
-            calculaSetaValorVU(16, 0, vuMeter62, *(Int32 *)((byte*)envio.uValorArm + 44));
-            calculaSetaValorVU(0, 0, vuMeter61, *(Int32 *)((byte*)envio.uValorArm + 44));
-            calculaSetaValorVU(24, 0, vuMeter64, *(Int32 *)((byte*)envio.uValorArm + 40));
-            calculaSetaValorVU(8, 0, vuMeter65, *(Int32 *)((byte*)envio.uValorArm + 36));
-            calculaSetaValorVU(0, 0, vuMeter66, *(Int32 *)((byte*)envio.uValorArm + 36));
-            calculaSetaValorVU(24, 0, vuMeter59, *(Int32 *)((byte*)envio.uValorArm + 44));
-            calculaSetaValorVU(8, 0, vuMeter60, *(Int32 *)((byte*)envio.uValorArm + 44));
+            calculaSetaValorVU(16, 0, vuMeter62, *(Int32 *)(envio.uValorArm + 44));
+            calculaSetaValorVU(0, 0, vuMeter61, *(Int32 *)(envio.uValorArm + 44));
+            calculaSetaValorVU(24, 0, vuMeter64, *(Int32 *)(envio.uValorArm + 40));
+            calculaSetaValorVU(8, 0, vuMeter65, *(Int32 *)(envio.uValorArm + 36));
+            calculaSetaValorVU(0, 0, vuMeter66, *(Int32 *)(envio.uValorArm + 36));
+            calculaSetaValorVU(24, 0, vuMeter59, *(Int32 *)(envio.uValorArm + 44));
+            calculaSetaValorVU(8, 0, vuMeter60, *(Int32 *)(envio.uValorArm + 44));
 
-            calculaSetaValorVU(8, 0, vuMeter21, *(Int32 *)((byte*)envio.uValorArm + 40));
-            calculaSetaValorVU(8, 0, vuMeter51, *(Int32 *)((byte*)envio.uValorArm + 40));
-            calculaSetaValorVU(24, 0, vuMeter5, *(Int32 *)((byte*)envio.uValorArm + 36));
-            calculaSetaValorVU(16, 0, vuMeter6, *(Int32 *)((byte*)envio.uValorArm + 36));
-            calculaSetaValorVU(24, 0, vuMeter41, *(Int32 *)((byte*)envio.uValorArm + 36));
-            calculaSetaValorVU(16, 0, vuMeter46, *(Int32 *)((byte*)envio.uValorArm + 36));
-            calculaSetaValorVU(0, 0, vuMeter17, *(Int32 *)((byte*)envio.uValorArm + 40));
-            calculaSetaValorVU(0, 0, vuMeter30, *(Int32 *)((byte*)envio.uValorArm + 40));
+            calculaSetaValorVU(8, 0, vuMeter21, *(Int32 *)(envio.uValorArm + 40));
+            calculaSetaValorVU(8, 0, vuMeter51, *(Int32 *)(envio.uValorArm + 40));
+            calculaSetaValorVU(24, 0, vuMeter5, *(Int32 *)(envio.uValorArm + 36));
+            calculaSetaValorVU(16, 0, vuMeter6, *(Int32 *)(envio.uValorArm + 36));
+            calculaSetaValorVU(24, 0, vuMeter41, *(Int32 *)(envio.uValorArm + 36));
+            calculaSetaValorVU(16, 0, vuMeter46, *(Int32 *)(envio.uValorArm + 36));
+            calculaSetaValorVU(0, 0, vuMeter17, *(Int32 *)(envio.uValorArm + 40));
+            calculaSetaValorVU(0, 0, vuMeter30, *(Int32 *)(envio.uValorArm + 40));
 
             // The TX meters are copied from meters already set above, never read from the buffer.
             // This makes the order of these statements matter.
-            if (rbVUselTX1.Checked == referenciado)//vu sem agc
+            if (rbVUselTX1.Checked == true)//vu sem agc
             { 
                 vuMeter15.Level = vuMeter60.Level;
                 vuMeter20.Level = vuMeter61.Level;
@@ -471,7 +469,7 @@ namespace DAP4FM
                 else
                     vuMeter16.Level = vuMeter62.Level;
             }
-            else if (rbVUselTXD.Checked == referenciado)//vu agc
+            else if (rbVUselTXD.Checked == true)//vu agc
             {
                 vuMeter15.Level = vuMeter65.Level;
                 vuMeter20.Level = vuMeter66.Level;

@@ -102,10 +102,9 @@ namespace DAP4FM
             byte bByteComando = (byte)iComando;
             if (envio.GetTransmissao() == 0)
             {
-                bufTransmissao[0] = (byte)0x00;
+                bufTransmissao[0] = 0x00;
                 bufTransmissao[1] = bByteComando;
-                iComando =(uint) (iComando >> 8);
-                bByteComando = (byte)iComando;
+                iComando = iComando >> 8;
                 bufTransmissao[2] = (byte)(iComando);
                 // The checksum covers the leading zero as well, which does not change the XOR. The
                 // serial and UDP forms therefore carry the same checksum for the same command.
@@ -115,8 +114,7 @@ namespace DAP4FM
             else
             {
                 bufTransmissao[0] = bByteComando;
-                iComando = (uint)(iComando >> 8);
-                bByteComando = (byte)iComando;
+                iComando = iComando >> 8;
                 bufTransmissao[1] = (byte)(iComando);
                 bufTransmissao[2] = check(bufTransmissao, 2);
                 bufTransmissao[3] = 0x00;
@@ -136,10 +134,9 @@ namespace DAP4FM
             if (envio.GetTransmissao() == 0)
             {
 
-                bufTransmissao[0] = (byte)0x00;
+                bufTransmissao[0] = 0x00;
                 bufTransmissao[1] = bByteComando;
-                iComando = (uint)(iComando >> 8);
-                bByteComando = (byte)iComando;
+                iComando = iComando >> 8;
                 bufTransmissao[2] = (byte)(iComando);
                 bufTransmissao[3] = segundo;
                 bufTransmissao[4] = minuto;
@@ -152,8 +149,7 @@ namespace DAP4FM
             else
             {
                 bufTransmissao[0] = bByteComando;
-                iComando = (uint)(iComando >> 8);
-                bByteComando = (byte)iComando;
+                iComando = iComando >> 8;
                 bufTransmissao[1] = (byte)(iComando);
                 bufTransmissao[2] = segundo;
                 bufTransmissao[3] = minuto;
@@ -202,7 +198,6 @@ namespace DAP4FM
         {
             Bitmap Bmp = null;
             PictureBox pictureBox = null;
-            Bmp=null;
             pictureBox = (PictureBox)sender;
             int id = Convert.ToInt16(pictureBox.Tag.ToString());
             switch (id)
@@ -239,7 +234,6 @@ namespace DAP4FM
         {
             Bitmap Bmp = null;
             PictureBox pictureBox = null;
-            Bmp=null;
             pictureBox = (PictureBox)sender;
             int id = Convert.ToInt16(pictureBox.Tag.ToString());
             switch (id)
@@ -275,7 +269,6 @@ namespace DAP4FM
         {
             Bitmap Bmp = null;
             PictureBox pictureBox = null;
-            Bmp=null;
             pictureBox = (PictureBox)sender;
             int id = Convert.ToInt16(pictureBox.Tag.ToString());
             switch (id)
@@ -331,9 +324,9 @@ namespace DAP4FM
             tamanho = retornaTamanho(dst);
             for (i = 0; i < src.Length; i++)
             {
-                dst[i + tamanho] = (byte)src.ToCharArray()[i];
+                dst[i + tamanho] = (byte)src[i];
             }
-            dst[i + tamanho] = (byte)0x24;
+            dst[i + tamanho] = 0x24;
         }
         /// <summary>
         /// Appends CR LF after the current text. The bytes after it must still be zero for the next
@@ -343,8 +336,8 @@ namespace DAP4FM
         {
             int tamanho;
             tamanho = retornaTamanho(dst);
-            dst[tamanho] = (byte)0x0D;
-            dst[tamanho + 1] = (byte)0x0A;
+            dst[tamanho] = 0x0D;
+            dst[tamanho + 1] = 0x0A;
         }
         /// <summary>
         /// Appends a final '$' marker after the current text.
@@ -353,7 +346,7 @@ namespace DAP4FM
         {
             int tamanho;
             tamanho = retornaTamanho(dst);
-            dst[tamanho] = (byte)0x24;
+            dst[tamanho] = 0x24;
         }
         /// <summary>
         /// Resets every stage image to its normal state, or to the blinking state when that stage
@@ -1071,7 +1064,6 @@ namespace DAP4FM
         /// </summary>
         private void atualizaBP()
         {
-            bool a = true;
             if (rbEnhancerBypassON.Checked == true)
             {
                 msgEnhancer.Visible = true;
@@ -1081,7 +1073,7 @@ namespace DAP4FM
                 msgEnhancer.Visible = false;
             }
 
-            if (rbBPProcessadorON.Checked == a)
+            if (rbBPProcessadorON.Checked == true)
             {
                 picOut.Image = bitOutputPisca;
                 msgLR.Visible = true;
@@ -1102,7 +1094,7 @@ namespace DAP4FM
             
 
             // The TX image blinks if any of the three TX outputs is bypassed.
-            if (rbOutputTX1BypassON.Checked == a || rbOutputTX2BypassON.Checked == a || rbOutputTXDBypassON.Checked == a)
+            if (rbOutputTX1BypassON.Checked == true || rbOutputTX2BypassON.Checked == true || rbOutputTXDBypassON.Checked == true)
             {
                 picMpx.Image = bitTXPisca;
                 msgTx.Visible = true;
@@ -1178,7 +1170,7 @@ namespace DAP4FM
             // source selection picks which image set is used.
             if (rbVUselTX1.Checked == true)
             {
-                if (rbOutputTX1BypassON.Checked == a || rbOutputTX2BypassON.Checked == a)
+                if (rbOutputTX1BypassON.Checked == true || rbOutputTX2BypassON.Checked == true)
                 {
                     picA.Image = bitTxOutAgClick;
 
@@ -1190,7 +1182,7 @@ namespace DAP4FM
             }
             else
             {
-                if (rbOutputTX1BypassON.Checked == a || rbOutputTX2BypassON.Checked == a)
+                if (rbOutputTX1BypassON.Checked == true || rbOutputTX2BypassON.Checked == true)
                 {
                     picA.Image = bitTxOutApClick;
                 }
@@ -1201,7 +1193,7 @@ namespace DAP4FM
             }
             if (rbVUselTXD.Checked == true)
             {
-                if (rbOutputTXDBypassON.Checked == a)
+                if (rbOutputTXDBypassON.Checked == true)
                 {
                     picD.Image = bitTxOutDgClick;
 
@@ -1213,7 +1205,7 @@ namespace DAP4FM
             }
             else
             {
-                if (rbOutputTXDBypassON.Checked == a)
+                if (rbOutputTXDBypassON.Checked == true)
                 {
                     picD.Image = bitTxOutDpClick;
 

@@ -8,7 +8,7 @@ namespace VU_MeterLibrary
     /// <summary>
     /// Bar meter: Level lights segments from the bottom (or the left, when wider than tall) and
     /// PosPeakLevel draws a mark. Any value is accepted and drawn clamped to 0..LevelMax. With
-    /// MaxLevel 1 the meter is a single LED.
+    /// LevelMax 1 the meter is a single LED.
     /// </summary>
     public class VuMeter : Control
     {
